@@ -1,0 +1,4 @@
+// Stand-in for the engine's UnityEngine.Rendering namespace, which is not rebuilt here.
+namespace UnityEngine.Rendering
+{
+}
